@@ -47,6 +47,9 @@ namespace ArxWebMobileAndroid
 			// aapt resource value: 0x7f020004
 			public const int screen = 2130837508;
 			
+			// aapt resource value: 0x7f020005
+			public const int arx_notification_icon = 2130837509;
+			
 			static Drawable()
 			{
 				global::Android.Runtime.ResourceIdManager.UpdateIdValues();
@@ -159,6 +162,42 @@ namespace ArxWebMobileAndroid
 			// aapt resource value: 0x7f060005
 			public const int textViewVersion = 2131099653;
 			
+			// aapt resource value: 0x7f060021
+			public const int webView1 = 2131099681;
+			
+			// aapt resource value: 0x7f060022
+			public const int splash = 2131099682;
+			
+			// aapt resource value: 0x7f060023
+			public const int retryButton = 2131099683;
+			
+			// aapt resource value: 0x7f060024
+			public const int logTextView = 2131099684;
+			
+			// aapt resource value: 0x7f060025
+			public const int versionTextView = 2131099685;
+			
+			// aapt resource value: 0x7f060026
+			public const int ButtonSpeak = 2131099686;
+			
+			// aapt resource value: 0x7f060027
+			public const int EditWhatToSpeek = 2131099687;
+			
+			// aapt resource value: 0x7f060028
+			public const int Spinner = 2131099688;
+			
+			// aapt resource value: 0x7f060029
+			public const int TextSpeedValue = 2131099689;
+			
+			// aapt resource value: 0x7f06002a
+			public const int TextPitchValue = 2131099690;
+			
+			// aapt resource value: 0x7f06002b
+			public const int SeekSpeed = 2131099691;
+			
+			// aapt resource value: 0x7f06002c
+			public const int SeekPitch = 2131099692;
+			
 			static Id()
 			{
 				global::Android.Runtime.ResourceIdManager.UpdateIdValues();
@@ -192,6 +231,21 @@ namespace ArxWebMobileAndroid
 			
 			// aapt resource value: 0x7f030006
 			public const int TextToSpeech = 2130903046;
+			
+			// aapt resource value: 0x7f030007
+			public const int ActivityBrowser = 2130903047;
+			
+			// aapt resource value: 0x7f030008
+			public const int OfflineScreen = 2130903048;
+			
+			// aapt resource value: 0x7f030009
+			public const int LogManagementScreen = 2130903049;
+			
+			// aapt resource value: 0x7f03000a
+			public const int TextToSpeechScreen = 2130903050;
+			
+			// aapt resource value: 0x7f03000b
+			public const int PreferencesScreen = 2130903051;
 			
 			static Layout()
 			{
@@ -248,6 +302,39 @@ namespace ArxWebMobileAndroid
 			// aapt resource value: 0x7f040003
 			public const int sendLog = 2130968579;
 
+			// aapt resource value: 0x7f04000e
+			public const int AlertViewErroreCollegamento = 2130968590;
+			
+			// aapt resource value: 0x7f04000f
+			public const int ArxWebMobileAndroid_Attesa_ = 2130968591;
+			
+			// aapt resource value: 0x7f040010
+			public const int ArxWebMobileAndroid_Caricamento_pagina = 2130968592;
+			
+			// aapt resource value: 0x7f040011
+			public const int ArxWebMobileAndroid_Download_ = 2130968593;
+			
+			// aapt resource value: 0x7f040012
+			public const int LogEmail = 2130968594;
+			
+			// aapt resource value: 0x7f040013
+			public const int LogEmailSubject = 2130968595;
+			
+			// aapt resource value: 0x7f040014
+			public const int LogEmailBody = 2130968596;
+			
+			// aapt resource value: 0x7f040015
+			public const int downloadingDocument = 2130968597;
+			
+			// aapt resource value: 0x7f040016
+			public const int gottingProfile = 2130968598;
+			
+			// aapt resource value: 0x7f040017
+			public const int gottingAttachment = 2130968599;
+			
+			// aapt resource value: 0x7f040018
+			public const int uploadingFile = 2130968600;
+			
 			static String()
 			{
 			    global::Android.Runtime.ResourceIdManager.UpdateIdValues();

@@ -472,5 +472,57 @@ namespace ArxWebMobileAndroid.ArxWsDati {
                         sessionId,
                         docnumber}, this.Dm_Profile_DeleteOperationCompleted, userState);
         }
+        
+        private void OnDm_Profile_DeleteOperationCompleted(object arg) {
+            if ((this.Dm_Profile_DeleteCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.Dm_Profile_DeleteCompleted(this, new Dm_Profile_DeleteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.Alreza.it/Arxivar/Dm_Pn_Devices_Register", RequestNamespace="http://www.Alreza.it/Arxivar", ResponseNamespace="http://www.Alreza.it/Arxivar", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public Dm_Pn_Devices Dm_Pn_Devices_Register(string sessionId, Dm_Pn_Device_Kind kind, string newToken, string oldToken) {
+            object[] results = this.Invoke("Dm_Pn_Devices_Register", new object[] {
+                        sessionId,
+                        kind,
+                        newToken,
+                        oldToken});
+            return ((Dm_Pn_Devices)(results[0]));
+        }
+        
+        public void Dm_Pn_Devices_RegisterAsync(string sessionId, Dm_Pn_Device_Kind kind, string newToken, string oldToken) {
+            this.Dm_Pn_Devices_RegisterAsync(sessionId, kind, newToken, oldToken, null);
+        }
+        
+        public void Dm_Pn_Devices_RegisterAsync(string sessionId, Dm_Pn_Device_Kind kind, string newToken, string oldToken, object userState) {
+            if ((this.Dm_Pn_Devices_RegisterOperationCompleted == null)) {
+                this.Dm_Pn_Devices_RegisterOperationCompleted = new System.Threading.SendOrPostCallback(this.OnDm_Pn_Devices_RegisterOperationCompleted);
+            }
+            this.InvokeAsync("Dm_Pn_Devices_Register", new object[] {
+                        sessionId,
+                        kind,
+                        newToken,
+                        oldToken}, this.Dm_Pn_Devices_RegisterOperationCompleted, userState);
+        }
+        
+        private void OnDm_Pn_Devices_RegisterOperationCompleted(object arg) {
+            if ((this.Dm_Pn_Devices_RegisterCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.Dm_Pn_Devices_RegisterCompleted(this, new Dm_Pn_Devices_RegisterCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        private bool IsLocalFileSystemWebService(string url) {
+            if (((url == null) 
+                        || (url == string.Empty))) {
+                return false;
+            }
+            System.Uri wsUri = new System.Uri(url);
+            if (((wsUri.Port >= 1024) 
+                        && (string.Compare(wsUri.Host, "localHost", System.StringComparison.OrdinalIgnoreCase) == 0))) {
+                return true;
+            }
+            return false;
+        }
     }
 }

@@ -1,4 +1,3 @@
-using PushSharp.Client.MonoForAndroid;
 using Android.Content;
 
 namespace ArxWebMobileAndroid.Enums

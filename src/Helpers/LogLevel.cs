@@ -1,11 +1,8 @@
 using PushSharp;
 using Android.Content;
 using ArxWebMobileAndroid.ArxWsWorkflow;
-using PushSharp.Client.MonoForAndroid;
-using ArxWebMobileAndroid.Data;
 using ArxWebMobileAndroid.Enums;
 using Android.Util;
-using ArxWebMobileAndroid.Activities;
 using ArxWebMobileAndroid.Helpers;
 using Java.IO;
 using System.Web.Services.Protocols;

@@ -673,9 +673,9 @@ namespace ArxWebMobileAndroid.Managers
                 ArxWsLogin.LoginModel loginResult = null;
                 loginResult = await ArxManager.LoginTask();
 
-                // Any error type other than ERR_NOERROR becomes an ArxMobileException carrying the
+                // Any error type other than None becomes an ArxMobileException carrying the
                 // server's error text, and the session id is left unchanged.
-                if (loginResult.ArxLogOnErrorType != ArxWsLogin.Login_LogOnErrorType.ERR_NOERROR)
+                if (loginResult.ArxLogOnErrorType != ArxWsLogin.ArxLogOnErrorType.None)
                 {
                     throw new ArxMobileException(loginResult.ArxLogOnErrorTypeString);
                 }
@@ -823,7 +823,7 @@ namespace ArxWebMobileAndroid.Managers
 
         /// <summary>
         /// Derives write access for a workflow attachment from its data. No permission query is
-        /// made: a TIPOALLEGATO of 0 maps to Full, and any other value maps to ReadOnly.
+        /// made: a TIPOALLEGATO of 0 maps to Full, and any other value maps to Read_Only.
         /// </summary>
         public static async Task<ArxWsDocumenti.Dm_PermessiAllegati_AccessType> WorkflowAttachmentCanWriteTask(int attachmentId)
         {
@@ -853,7 +853,7 @@ namespace ArxWebMobileAndroid.Managers
 
             // The result uses the Documenti service's enum, not the Security one returned by
             // ProfileAttachmentCanWriteTask, so callers comparing the two must map between them.
-            return result.TIPOALLEGATO == 0 ? ArxWsDocumenti.Dm_PermessiAllegati_AccessType.Full : ArxWsDocumenti.Dm_PermessiAllegati_AccessType.ReadOnly;  
+            return result.TIPOALLEGATO == 0 ? ArxWsDocumenti.Dm_PermessiAllegati_AccessType.Full : ArxWsDocumenti.Dm_PermessiAllegati_AccessType.Read_Only;  
         }
 
         /// <summary>

@@ -18,6 +18,7 @@ namespace ArxWebMobileAndroid.Screens
     using ArxWebMobileAndroid.Utils;
     using ArxWebMobileAndroid.ArxWsSecurity;
     using ArxWebMobileAndroid.ArxWsDocumenti;
+    using Dm_PermessiAllegati_AccessType = ArxWebMobileAndroid.ArxWsSecurity.Dm_PermessiAllegati_AccessType;
 
     [Activity(
         Theme = "@style/Theme.MainTheme",
