@@ -1,7 +1,6 @@
 // Replaces the document server for local runs and tests: HTTP on 127.0.0.1, the web services under /ws/ and the portal under /portal/.
 using System;
 using System.IO;
-using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Text;
@@ -16,6 +15,7 @@ namespace DocumentServer
         readonly Archive archive;
         readonly SoapServices services;
         readonly Thread thread;
+        volatile bool stopping;
 
         public int Port { get; }
 
@@ -45,6 +45,8 @@ namespace DocumentServer
 
         public void Stop()
         {
+            stopping = true;
+            listener.Stop();
             listener.Close();
             thread.Join();
         }
@@ -61,7 +63,7 @@ namespace DocumentServer
                 }
                 catch (Exception)
                 {
-                    if (!listener.IsListening) return;
+                    if (stopping) return;
                     continue;
                 }
                 try
