@@ -882,49 +882,6 @@ namespace ArxWebMobileAndroid.ArxWsWorkflow {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.Alreza.it/Arxivar")]
     public class ArxGenericException : Base {
-        
-        private ArxExceptionEnum exceptionField;
-        
-        private string userMessageField;
-        
-        private string errorMessageField;
-        
-        public ArxExceptionEnum Exception {
-            get {
-                return this.exceptionField;
-            }
-            set {
-                this.exceptionField = value;
-            }
-        }
-        
-        public string UserMessage {
-            get {
-                return this.userMessageField;
-            }
-            set {
-                this.userMessageField = value;
-            }
-        }
-        
-        public string ErrorMessage {
-            get {
-                return this.errorMessageField;
-            }
-            set {
-                this.errorMessageField = value;
-            }
-        }
-    }
-    
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1055.0")]
-    [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.Alreza.it/Arxivar")]
-    public enum ArxExceptionEnum {
-        
-        None,
-        
-        Error,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1055.0")]

@@ -186,7 +186,7 @@ namespace ArxWebMobileAndroid.Screens
                             CurrentTaskWorkId.HasValue;
                         break;
                     case ArxWebMobileAndroid.Enums.MobileCommand.DOWNLOAD_PROCESS_ATTACHMENT:
-                        readyToUpdateDocument = CurrentAttachmentId.HasValue;
+                        readyToUpdateDocument = CurrentAttachmentId.HasValue && CurrentTaskWorkId.HasValue;
                         break;
                     case ArxWebMobileAndroid.Enums.MobileCommand.DOWNLOAD_ATTACHMENT_BY_DOCNUMBER:
                         readyToUpdateDocument = CurrentDocNumber.HasValue && CurrentAttachmentId.HasValue;
@@ -342,8 +342,16 @@ namespace ArxWebMobileAndroid.Screens
             }
 
             // The command is stored before dispatch because TaskModeActive and the upload logic
-            // read it later.
-            CurrentCommand = ArxCommandHelper.GetArxCommand(parameters);
+            // read it later; a missing or unknown command is refused with the helper's message.
+            try
+            {
+                CurrentCommand = ArxCommandHelper.GetArxCommand(parameters);
+            }
+            catch (Exception ex)
+            {
+                CommonHelper.ShowSimpleAlertDialog(this, null, ex.Message);
+                return;
+            }
 
             switch (CurrentCommand)
             {
@@ -810,9 +818,9 @@ namespace ArxWebMobileAndroid.Screens
             {
                 string downloadUrl = Convert.ToString(parameters["downloadUrl"]);
 
-                CurrentFilePath = await ArxWebClientManager.Download(downloadUrl);
-
-                OpenFile(CurrentFilePath);
+                // A report keeps no download context (the link already reset it and its path is not
+                // kept), so no upload is offered for it and the file stays for the viewer.
+                OpenFile(await ArxWebClientManager.Download(downloadUrl));
             }
             catch (Exception ex)
             {
@@ -821,9 +829,6 @@ namespace ArxWebMobileAndroid.Screens
             }
             finally
             {
-                // A report keeps no download context; the reset runs before the user returns from
-                // the viewer, so no upload is offered for it.
-                this.ResetCurrentFileInfo();
                 this.HideProgressDialog();
             }
         }

@@ -258,7 +258,8 @@ namespace ArxWebMobileAndroid.Screens
         /// </summary>
         private async Task<EsitoNetwork> ControllaEsitoNetwork()
         {
-            EsitoNetwork esito;
+            // Names the host being checked, so a connect that throws reports that host.
+            EsitoNetwork esito = EsitoNetwork.WebHostNonReachable;
 
             var networkInfo = ((ConnectivityManager)GetSystemService(ConnectivityService)).ActiveNetworkInfo;
             if (networkInfo != null && networkInfo.IsConnected)
@@ -288,6 +289,7 @@ namespace ArxWebMobileAndroid.Screens
                     sockaddr = new InetSocketAddress(ArxHelper.GetUrlHost(ArxConfigurazione.WebServicesHostAddress),
                                                      ArxHelper.GetUrlPort(ArxConfigurazione.WebServicesHostAddress));
 
+                    esito = EsitoNetwork.WebServicesHostNonReachable;
                     sock = new Socket();
                     await sock.ConnectAsync(sockaddr, timeoutMs);
                     if (!sock.IsConnected)
@@ -299,7 +301,7 @@ namespace ArxWebMobileAndroid.Screens
                 catch (Exception ex)
                 {
                     ArxLoggerHelper.Error(ex);
-                    return EsitoNetwork.WebHostNonReachable;
+                    return esito;
                 }
 
             }

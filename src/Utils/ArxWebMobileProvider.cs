@@ -291,6 +291,8 @@ namespace ArxWebMobileAndroid.Utils
 
             try
             {
+                // File state is cleared before the download, so the file handed to the viewer stays.
+                _context.ResetCurrentFileInfo();
                 var filePath = await ArxWebClientManager.Download(url);
                 _context.OpenFile(filePath);
             }
@@ -301,9 +303,7 @@ namespace ArxWebMobileAndroid.Utils
             }
             finally
             {
-                // Runs on success, failure or cancel, so the dialog and file state are always
-                // cleared.
-                _context.ResetCurrentFileInfo();
+                // Runs on success, failure or cancel, so the dialog is always closed.
                 _context.HideProgressDialog();
             }
         }

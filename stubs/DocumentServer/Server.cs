@@ -84,6 +84,8 @@ namespace DocumentServer
 
         void Handle(HttpListenerContext ctx)
         {
+            // Each answer closes its connection, so no client keeps one to a stopped server.
+            ctx.Response.KeepAlive = false;
             string path = ctx.Request.Url.AbsolutePath;
             if (path.StartsWith("/ws/", StringComparison.OrdinalIgnoreCase))
             {

@@ -146,6 +146,7 @@ namespace DeviceModel
                 else if (++calm == 3)
                     return true;
             }
+            loop.Settle();
             return false;
         }
 

@@ -24,11 +24,27 @@ namespace DeviceModel
 
         public bool IsUiThread => Thread.CurrentThread == thread;
 
-        /// <summary>No message queued or running and no async operation outstanding.</summary>
+        /// <summary>No message queued or running and no async operation outstanding beyond the settled ones.</summary>
         public bool Idle
         {
-            get { lock (queue) return queue.Count == 0 && !busy && Volatile.Read(ref operations) <= 0; }
+            get
+            {
+                lock (queue)
+                {
+                    settled = Math.Min(settled, Volatile.Read(ref operations));
+                    return queue.Count == 0 && !busy && Volatile.Read(ref operations) <= settled;
+                }
+            }
         }
+
+        /// <summary>Operations still outstanding when a wait runs out (an abandoned await never ends) stop
+        /// counting as work; later waits are for new operations only.</summary>
+        public void Settle()
+        {
+            lock (queue) settled = Math.Max(0, Volatile.Read(ref operations));
+        }
+
+        int settled;
 
         public void Enqueue(Action action)
         {
