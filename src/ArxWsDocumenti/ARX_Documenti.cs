@@ -922,26 +922,17 @@ namespace ArxWebMobileAndroid.ArxWsDocumenti {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.Alreza.it/Arxivar")]
     public class Arx_File : Base {
 
-        private bool deleteFolderOnDisposeIfEmptyField;
-
         private string estensioneField;
 
         private string fileNameField;
 
         private System.DateTime creationDateField;
 
-        private string ticketField;
-
         private string hash_MD5Field;
 
         private byte[] fileField;
 
         public Arx_File() {
-        }
-
-        public bool DeleteFolderOnDisposeIfEmpty {
-            get { return this.deleteFolderOnDisposeIfEmptyField; }
-            set { this.deleteFolderOnDisposeIfEmptyField = value; }
         }
 
         public string Estensione {
@@ -957,11 +948,6 @@ namespace ArxWebMobileAndroid.ArxWsDocumenti {
         public System.DateTime CreationDate {
             get { return this.creationDateField; }
             set { this.creationDateField = value; }
-        }
-
-        public string Ticket {
-            get { return this.ticketField; }
-            set { this.ticketField = value; }
         }
 
         public string Hash_MD5 {

@@ -165,11 +165,6 @@ namespace ArxWebMobileAndroid.Tests
                 Assert.Empty(phone.Device.Notifications);
                 Assert.Equal("AwmBrowserScreen", Screen(phone));
                 Assert.NotSame(browser, phone.Device.CurrentActivity);
-
-                int logged = Phone.LogText.Length;
-                phone.Device.PushError("ACCOUNT_MISSING");
-                Assert.Contains("ACCOUNT_MISSING", Phone.LogText.Substring(logged));
-                Assert.Equal(0, phone.Device.WakeLocksHeld);
             }
         }
 

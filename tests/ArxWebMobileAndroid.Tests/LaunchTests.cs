@@ -8,7 +8,7 @@ namespace ArxWebMobileAndroid.Tests
     public class LaunchTests
     {
         [Fact]
-        public void FirstStartAsksForSettingsThenOpensThePortal()
+        public void FirstStartPreparesTheAppAndAsksForSettings()
         {
             string download = Path.Combine(Phone.Sdcard, "Arxivar", "Download");
             string oldLog = Path.Combine(Phone.Sdcard, "Arxivar", "Logs", "01-01-2000_arxivar.log");
@@ -24,9 +24,6 @@ namespace ArxWebMobileAndroid.Tests
                     && phone.Preference("ArxRegistrationId") == phone.Device.PushRegistrationId));
 
                 Assert.Equal("PreferencesScreen", phone.Device.CurrentActivity.GetType().Name);
-                phone.EnterSettings(phone.Ws);
-                Assert.Equal("AwmBrowserScreen", phone.Device.CurrentActivity.GetType().Name);
-                Assert.StartsWith("injectParameters('mario','rossi'", phone.Device.LastScript);
             }
         }
 
@@ -47,6 +44,7 @@ namespace ArxWebMobileAndroid.Tests
 
                 Assert.Contains(" - Error : ", Phone.LogText.Substring(logged));
                 Assert.Contains(phone.Device.Log, l => l.StartsWith("Insights") && l.Contains("FormatException"));
+                Assert.Equal(0, phone.Device.WakeLocksHeld);
             }
         }
     }

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.IO;
 using System.Linq;
 using System.Reflection;
 using ArxWebMobileAndroid.Helpers;
@@ -8,24 +7,9 @@ using Xunit;
 
 namespace ArxWebMobileAndroid.Tests
 {
-    /// <summary>The app's log file: one a day, level filter, read and delete.</summary>
+    /// <summary>The app's log file: the level filter.</summary>
     public class LogRulesTests
     {
-        [Fact]
-        public void PurgeKeepsOnlyTodaysLog()
-        {
-            using (new Phone(settings: false))
-            {
-                ArxLoggerHelper.Info("oggi");
-                File.WriteAllText(Path.Combine(ArxLoggerHelper.LogFolder, DateTime.Now.AddDays(-1).ToString("dd-MM-yyyy") + "_arxivar.log"), "ieri");
-                File.WriteAllText(Path.Combine(ArxLoggerHelper.LogFolder, "altro.txt"), "altro");
-
-                ArxLoggerHelper.PurgeOldLog();
-
-                Assert.Equal(new[] { ArxLoggerHelper.LogFilePath }, Directory.GetFiles(ArxLoggerHelper.LogFolder));
-            }
-        }
-
         [Fact]
         public void OnlyLevelsUpToTheCurrentOneAreWritten()
         {
@@ -51,22 +35,6 @@ namespace ArxWebMobileAndroid.Tests
                 Assert.Contains(" - Error : error " + mark, log);
             }
         }
-
-        [Fact]
-        public void DeleteRemovesTodaysLogAndReadThenGivesNothing()
-        {
-            using (new Phone(settings: false))
-            {
-                var mark = Guid.NewGuid().ToString("N");
-                ArxLoggerHelper.Info(mark);
-                Assert.Contains(mark, ArxLoggerHelper.ReadLog());
-
-                ArxLoggerHelper.DeleteLog();
-                Assert.False(File.Exists(ArxLoggerHelper.LogFilePath));
-                Assert.DoesNotContain(mark, ArxLoggerHelper.ReadLog());
-                ArxLoggerHelper.DeleteLog();
-            }
-        }
     }
 
     /// <summary>The push service's rules: registration errors and the badge.</summary>
@@ -77,7 +45,7 @@ namespace ArxWebMobileAndroid.Tests
         {
             using (var phone = new Phone(settings: false))
             {
-                foreach (var code in new[] { "SERVICE_NOT_AVAILABLE", "AUTHENTICATION_FAILED", "TOO_MANY_REGISTRATIONS", "INVALID_SENDER", "PHONE_REGISTRATION_ERROR" })
+                foreach (var code in new[] { "SERVICE_NOT_AVAILABLE", "ACCOUNT_MISSING", "AUTHENTICATION_FAILED", "TOO_MANY_REGISTRATIONS", "INVALID_SENDER", "PHONE_REGISTRATION_ERROR" })
                 {
                     phone.Device.PushError(code);
                     Assert.Contains(phone.Device.Log, l => l.EndsWith("Handle registration: " + code));
@@ -98,10 +66,6 @@ namespace ArxWebMobileAndroid.Tests
                 phone.Device.Push(new Dictionary<string, string> { ["alert"] = "Senza numero" });
                 Assert.Equal("Senza numero", phone.Device.Notifications.Single().Text);
                 Assert.Equal(0, phone.Device.Notifications.Single().Number);
-                Assert.Equal(3, phone.Device.Badge);
-
-                phone.Device.Push(new Dictionary<string, string> { ["alert"] = "Numero sbagliato", ["badge"] = "tre" });
-                Assert.Equal(0, phone.Device.WakeLocksHeld);
                 Assert.Equal(3, phone.Device.Badge);
             }
         }

@@ -11,7 +11,6 @@ namespace Android.Content
     public enum ActivityFlags
     {
         ClearTop = 0x04000000,
-        NewTask = 0x10000000,
         NoHistory = 0x40000000,
     }
 

@@ -110,7 +110,7 @@ namespace DeviceModel
             Call(application.OnCreate);
             var main = types.FirstOrDefault(t => t.GetCustomAttribute<ActivityAttribute>()?.MainLauncher == true)
                 ?? throw new DeviceException("the app has no MainLauncher activity");
-            StartActivity(new Intent(Intent.ActionMain).SetClass(application, main).AddFlags(ActivityFlags.NewTask), null, -1);
+            StartActivity(new Intent(Intent.ActionMain).SetClass(application, main), null, -1);
         }
 
         // ---- running things on the UI thread
@@ -590,7 +590,7 @@ namespace DeviceModel
         {
             var type = AppAssembly.GetTypes().FirstOrDefault(t => typeof(Activity).IsAssignableFrom(t) && (t.FullName == className || t.Name == className))
                 ?? throw new DeviceException("no activity " + className);
-            StartActivity(new Intent(application, type).AddFlags(ActivityFlags.NewTask), null, -1);
+            StartActivity(new Intent(application, type), null, -1);
         });
 
         /// <summary>Stores WebView HTTP-auth credentials for host and realm on the device.</summary>

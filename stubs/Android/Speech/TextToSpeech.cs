@@ -10,7 +10,6 @@ namespace Android.Speech.Tts
     public enum LanguageAvailableResult
     {
         NotSupported = -2,
-        MissingData = -1,
         Available = 0,
         CountryAvailable = 1,
         CountryVarAvailable = 2,
@@ -25,7 +24,6 @@ namespace Android.Speech.Tts
     public enum QueueMode
     {
         Flush = 0,
-        Add = 1,
     }
 
     public class TextToSpeech : Java.Lang.Object

@@ -61,18 +61,16 @@ namespace Android.Widget
         internal void RaiseItemSelected(int position)
         {
             SelectedItemPosition = position;
-            ItemSelected?.Invoke(this, new ItemSelectedEventArgs(position, position));
+            ItemSelected?.Invoke(this, new ItemSelectedEventArgs(position));
         }
 
         public class ItemSelectedEventArgs : EventArgs
         {
-            public ItemSelectedEventArgs(int position, long id)
+            public ItemSelectedEventArgs(long id)
             {
-                Position = position;
                 Id = id;
             }
 
-            public int Position { get; }
             public long Id { get; }
         }
     }
@@ -110,7 +108,6 @@ namespace Android.Widget
     public enum ToastLength
     {
         Short = 0,
-        Long = 1,
     }
 
     public class Toast : Java.Lang.Object

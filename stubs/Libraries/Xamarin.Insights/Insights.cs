@@ -11,8 +11,6 @@ namespace Xamarin
         public enum Severity
         {
             Warning,
-            Error,
-            Critical,
         }
 
         public static bool IsInitialized { get; private set; }
