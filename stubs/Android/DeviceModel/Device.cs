@@ -607,16 +607,14 @@ namespace DeviceModel
 
         public Activity CurrentActivity => Get(() => Top);
 
-        public DialogInfo Dialog => Get(() =>
+        public DialogInfo Dialog => Get(() => Info(FrontDialog));
+
+        static DialogInfo Info(Dialog d) => d == null ? null : new DialogInfo
         {
-            var d = FrontDialog;
-            return d == null ? null : new DialogInfo
-            {
-                Title = d.Title,
-                Message = (d as AlertDialog)?.Message,
-                Buttons = ((d as AlertDialog)?.Buttons ?? new List<AlertDialog.Button>()).OrderByDescending(b => b.Which).Select(b => b.Text).ToList(),
-            };
-        });
+            Title = d.Title,
+            Message = (d as AlertDialog)?.Message,
+            Buttons = ((d as AlertDialog)?.Buttons ?? new List<AlertDialog.Button>()).OrderByDescending(b => b.Which).Select(b => b.Text).ToList(),
+        };
 
         public IList<string> Toasts { get { lock (sync) return toasts.ToList(); } }
 
@@ -664,10 +662,9 @@ namespace DeviceModel
                         foreach (var p in settings.Preferences)
                             s.AppendLine("  " + Describe(p));
                 }
-                var dialog = FrontDialog;
+                var dialog = Info(FrontDialog);
                 if (dialog != null)
-                    s.AppendLine("Dialog: " + dialog.Title + " — " + (dialog as AlertDialog)?.Message + "  "
-                        + string.Concat(((dialog as AlertDialog)?.Buttons ?? new List<AlertDialog.Button>()).OrderByDescending(b => b.Which).Select(b => "[" + b.Text + "]")));
+                    s.AppendLine("Dialog: " + dialog.Title + " — " + dialog.Message + "  " + string.Concat(dialog.Buttons.Select(b => "[" + b + "]")));
                 if (otherApp != null)
                     s.AppendLine("Other app in front: action=" + otherApp.Action + " data=" + otherApp.Data + " type=" + otherApp.Type
                         + string.Concat(otherApp.Extras.Select(e => "\n    " + e.Key + " = " + Show(e.Value))));
