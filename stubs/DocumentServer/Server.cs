@@ -15,6 +15,7 @@ namespace DocumentServer
         readonly Archive archive;
         readonly SoapServices services;
         readonly Thread thread;
+        readonly System.Collections.Generic.HashSet<string> portalSessions = new System.Collections.Generic.HashSet<string>();
         volatile bool stopping;
 
         public int Port { get; }
@@ -105,6 +106,12 @@ namespace DocumentServer
         {
             if (path.Equals("/portal/Report", StringComparison.OrdinalIgnoreCase))
             {
+                // Reports are for visitors of the portal: the session cookie its pages gave is required.
+                if (!portalSessions.Contains(ctx.Request.Cookies["ASP.NET_SessionId"]?.Value ?? ""))
+                {
+                    Send(ctx, 403, "text/html; charset=utf-8", Page("Sessione del portale richiesta"));
+                    return;
+                }
                 string name = ctx.Request.QueryString["name"];
                 string report = archive.ReportPath(name);
                 if (report == null)
@@ -122,9 +129,11 @@ namespace DocumentServer
                 Send(ctx, 401, "text/html; charset=utf-8", Page("Autenticazione richiesta"));
                 return;
             }
-            if (ctx.Request.Cookies["ASP.NET_SessionId"] == null)
+            if (!portalSessions.Contains(ctx.Request.Cookies["ASP.NET_SessionId"]?.Value ?? ""))
             {
-                ctx.Response.AddHeader("Set-Cookie", "ASP.NET_SessionId=" + Guid.NewGuid().ToString("N") + "; path=/; HttpOnly");
+                string session = Guid.NewGuid().ToString("N");
+                portalSessions.Add(session);
+                ctx.Response.AddHeader("Set-Cookie", "ASP.NET_SessionId=" + session + "; path=/; HttpOnly");
             }
             Send(ctx, 200, "text/html; charset=utf-8", Page(path));
         }
