@@ -13,7 +13,11 @@ using System;
 
 namespace ArxWebMobileAndroid
 {
+#if DEBUG
     [Application(Debuggable = true)]
+#else
+    [Application(Debuggable = false)]
+#endif
     public class ArxWebMobileAndroidApp : Application
     {
         /// <summary>

@@ -45,10 +45,12 @@ namespace ArxWebMobileAndroid.Helpers
                     for (int i = 0; i < nameValueCollection.Keys.Count; i++)
                     {
                         string key = nameValueCollection.Keys[i];
-                        // A parameter with no value is stored as an empty string.
+                        // A parameter with no value is stored as an empty string; a bare flag
+                        // without '=' has no key and is skipped.
                         string value = nameValueCollection[i] ?? String.Empty;
 
-                        parameters.Add(key, value);
+                        if (key != null)
+                            parameters.Add(key, value);
                     }
                 }
             }

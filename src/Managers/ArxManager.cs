@@ -210,7 +210,7 @@ namespace ArxWebMobileAndroid.Managers
 
             ArxWsDocumenti.Arx_File result;
             try
-            {   ArxManager.ArxProxyWebServiceProvider.ClientDocumenti.Dm_Profile_GetDocumentAsync(ArxConfigurazione.SessionId, docNumber);
+            {   ArxManager.ArxProxyWebServiceProvider.ClientDocumenti.Dm_Profile_GetDocumentAsync(ArxConfigurazione.SessionId, docNumber, tcs);
                 // Result here is the generated event args' Result property holding the server's
                 // reply, not Task.Result, so this does not block.
                 result = (await tcs.Task).Result;   }
@@ -248,7 +248,7 @@ namespace ArxWebMobileAndroid.Managers
 
             ArxWsDocumenti.Dm_ProcessDoc_GetDocumentCompletedEventArgs completed;
             try
-            {   ArxManager.ArxProxyWebServiceProvider.ClientDocumenti.Dm_ProcessDoc_GetDocumentAsync(ArxConfigurazione.SessionId, processDocId, taskWorkId);
+            {   ArxManager.ArxProxyWebServiceProvider.ClientDocumenti.Dm_ProcessDoc_GetDocumentAsync(ArxConfigurazione.SessionId, processDocId, taskWorkId, tcs);
                 completed = await tcs.Task;  }
             catch
             {   ArxManager.ArxProxyWebServiceProvider.ClientDocumenti.Dm_ProcessDoc_GetDocumentCompleted -= handler;
@@ -284,7 +284,7 @@ namespace ArxWebMobileAndroid.Managers
 
             ArxWsDocumenti.Dm_AllegatiDoc_GetDocumentCompletedEventArgs completed;
             try
-            {   ArxManager.ArxProxyWebServiceProvider.ClientDocumenti.Dm_AllegatiDoc_GetDocumentAsync(ArxConfigurazione.SessionId, attachmentId);
+            {   ArxManager.ArxProxyWebServiceProvider.ClientDocumenti.Dm_AllegatiDoc_GetDocumentAsync(ArxConfigurazione.SessionId, attachmentId, tcs);
                 completed = await tcs.Task;    }
             catch
             {   ArxManager.ArxProxyWebServiceProvider.ClientDocumenti.Dm_AllegatiDoc_GetDocumentCompleted -= handler;
@@ -319,7 +319,7 @@ namespace ArxWebMobileAndroid.Managers
 
             ArxWsDocumenti.Dm_AllegatiWork_GetDocumentCompletedEventArgs completed;
             try
-            {   ArxManager.ArxProxyWebServiceProvider.ClientDocumenti.Dm_AllegatiWork_GetDocumentAsync(ArxConfigurazione.SessionId, attachmentId);
+            {   ArxManager.ArxProxyWebServiceProvider.ClientDocumenti.Dm_AllegatiWork_GetDocumentAsync(ArxConfigurazione.SessionId, attachmentId, tcs);
                 completed = await tcs.Task;    }
             catch
             {   ArxManager.ArxProxyWebServiceProvider.ClientDocumenti.Dm_AllegatiWork_GetDocumentCompleted -= handler;
@@ -379,7 +379,7 @@ namespace ArxWebMobileAndroid.Managers
 
             ArxManager.ArxProxyWebServiceProvider.ClientDocumenti.Dm_Profile_SetDocument_AdvancedCompleted += handler;
             try
-            {   ArxManager.ArxProxyWebServiceProvider.ClientDocumenti.Dm_Profile_SetDocument_AdvancedAsync(ArxConfigurazione.SessionId, docNumber, arxFileToStore, true);
+            {   ArxManager.ArxProxyWebServiceProvider.ClientDocumenti.Dm_Profile_SetDocument_AdvancedAsync(ArxConfigurazione.SessionId, docNumber, arxFileToStore, true, tcs);
                 result = (await tcs.Task).Result; }
             catch
             {   ArxManager.ArxProxyWebServiceProvider.ClientDocumenti.Dm_Profile_SetDocument_AdvancedCompleted -= handler;
@@ -422,7 +422,7 @@ namespace ArxWebMobileAndroid.Managers
 
             ArxManager.ArxProxyWebServiceProvider.ClientDocumenti.Dm_Buffer_InsertCompleted += handler;
             try
-            {   ArxManager.ArxProxyWebServiceProvider.ClientDocumenti.Dm_Buffer_InsertAsync(ArxConfigurazione.SessionId, note, file);
+            {   ArxManager.ArxProxyWebServiceProvider.ClientDocumenti.Dm_Buffer_InsertAsync(ArxConfigurazione.SessionId, note, file, tcs);
                 result = (await tcs.Task).Result; }
             catch (Exception)
             {   ArxManager.ArxProxyWebServiceProvider.ClientDocumenti.Dm_Buffer_InsertCompleted -= handler;
@@ -460,7 +460,7 @@ namespace ArxWebMobileAndroid.Managers
 
             ArxManager.ArxProxyWebServiceProvider.ClientDocumenti.Dm_AllegatiDoc_Update_Document_AdvancedCompleted += handler;
             try
-            {   ArxManager.ArxProxyWebServiceProvider.ClientDocumenti.Dm_AllegatiDoc_Update_Document_AdvancedAsync(ArxConfigurazione.SessionId, attachmentId, arxFileToStore, true);
+            {   ArxManager.ArxProxyWebServiceProvider.ClientDocumenti.Dm_AllegatiDoc_Update_Document_AdvancedAsync(ArxConfigurazione.SessionId, attachmentId, arxFileToStore, tcs);
                 result = (await tcs.Task).Result; }
             catch
             {   ArxManager.ArxProxyWebServiceProvider.ClientDocumenti.Dm_AllegatiDoc_Update_Document_AdvancedCompleted -= handler;
@@ -499,7 +499,7 @@ namespace ArxWebMobileAndroid.Managers
 
             ArxManager.ArxProxyWebServiceProvider.ClientDocumenti.Dm_AllegatiWork_UpdateDocument_AdvancedCompleted += handler;
             try
-            {   ArxManager.ArxProxyWebServiceProvider.ClientDocumenti.Dm_AllegatiWork_UpdateDocument_AdvancedAsync(ArxConfigurazione.SessionId, attachmentId, taskWorkId, arxFileToStore, true);
+            {   ArxManager.ArxProxyWebServiceProvider.ClientDocumenti.Dm_AllegatiWork_UpdateDocument_AdvancedAsync(ArxConfigurazione.SessionId, attachmentId, taskWorkId, arxFileToStore, tcs);
                 result = (await tcs.Task).Result;    }
             catch
             {   ArxManager.ArxProxyWebServiceProvider.ClientDocumenti.Dm_AllegatiWork_UpdateDocument_AdvancedCompleted -= handler;
@@ -511,7 +511,7 @@ namespace ArxWebMobileAndroid.Managers
         }
 
         /// <summary>
-        /// Replaces the document of a workflow step. Unlike the other setters, this operation takes
+        /// Replaces the document of a workflow step. Unlike the profile setter, this operation takes
         /// no trailing flag.
         /// </summary>
         public static async Task<ArxWsDocumenti.ArxGenericException> ProcessDocSetDocument(string path, int processDocId, int tasWorkId, string nomeFileOriginale)
@@ -539,7 +539,7 @@ namespace ArxWebMobileAndroid.Managers
 
             ArxManager.ArxProxyWebServiceProvider.ClientDocumenti.Dm_ProcessDoc_Set_Document_AdvancedCompleted += handler;
             try
-            {   ArxManager.ArxProxyWebServiceProvider.ClientDocumenti.Dm_ProcessDoc_Set_Document_AdvancedAsync(ArxConfigurazione.SessionId, processDocId, tasWorkId, arxFileToStore);
+            {   ArxManager.ArxProxyWebServiceProvider.ClientDocumenti.Dm_ProcessDoc_Set_Document_AdvancedAsync(ArxConfigurazione.SessionId, processDocId, tasWorkId, arxFileToStore, tcs);
                 result = (await tcs.Task).Result; }
             catch
             {   ArxManager.ArxProxyWebServiceProvider.ClientDocumenti.Dm_ProcessDoc_Set_Document_AdvancedCompleted -= handler;
@@ -553,7 +553,7 @@ namespace ArxWebMobileAndroid.Managers
         /// <summary>
         /// Bridges the SOAP proxy's event-based completion to the awaiting task. The token is
         /// checked first, so once the source is cancelled by timeout or by
-        /// CancellAllPendingOperations, the outcome in e is not passed to tcs. Otherwise an error,
+        /// CancellAllPendingOperations, tcs is cancelled instead of getting the outcome in e. Otherwise an error,
         /// a cancellation or the result is passed through, in that order of precedence.
         /// </summary>
         private static void TransferCompletion<T>(
@@ -563,10 +563,15 @@ namespace ArxWebMobileAndroid.Managers
             Action unregisterHandler,
             CancellationToken cancToken)
         {
+            // Each call passes its own tcs as the proxy's user state, so a reply completes only the
+            // call that sent it; replies to other calls of the same operation are left to them.
+            if (e.UserState != tcs)
+                return;
+
             try
             {
-                // A cancelled token throws here and is caught below with nothing done, so a late
-                // reply for a cancelled call is never delivered as a result or an error.
+                // A cancelled token throws here and is caught below, where the task is cancelled,
+                // so a late reply for a cancelled call is never delivered as a result or an error.
                 cancToken.ThrowIfCancellationRequested();
 
                 // The Try* setters are used because the caller's catch block may already have
@@ -577,7 +582,7 @@ namespace ArxWebMobileAndroid.Managers
             }
             catch(OperationCanceledException)
             {
-
+                tcs.TrySetCanceled();
             }
             catch (Exception exc)
             {
@@ -625,7 +630,7 @@ namespace ArxWebMobileAndroid.Managers
 
             ArxWsLogin.IsActiveCompletedEventArgs completed;
             try
-            {   ArxManager.ArxProxyWebServiceProvider.ClientLogin.IsActiveAsync(ArxConfigurazione.SessionId);
+            {   ArxManager.ArxProxyWebServiceProvider.ClientLogin.IsActiveAsync(ArxConfigurazione.SessionId, tcs);
                 completed = await tcs.Task;  }
             catch (Exception exc)
             {   ArxManager.ArxProxyWebServiceProvider.ClientLogin.IsActiveCompleted -= handler;
@@ -712,7 +717,7 @@ namespace ArxWebMobileAndroid.Managers
             ArxManager.ArxProxyWebServiceProvider.ClientLogin.Login_with_SoftwareType_For_DeviceCompleted += handler;
 
             try
-            {   ArxManager.ArxProxyWebServiceProvider.ClientLogin.Login_with_SoftwareType_For_DeviceAsync(ArxConfigurazione.UserName, ArxConfigurazione.UserPassword, "IT", "ArxivarMobileApp", "HARDWARE_ID_PLACEHOLDER", ArxConfigurazione.Md5DeviceId);   }
+            {   ArxManager.ArxProxyWebServiceProvider.ClientLogin.Login_with_SoftwareType_For_DeviceAsync(ArxConfigurazione.UserName, ArxConfigurazione.UserPassword, "IT", "ArxivarMobileApp", "HARDWARE_ID_PLACEHOLDER", ArxConfigurazione.Md5DeviceId, tcs);   }
             catch (Exception exc)
             {   ArxManager.ArxProxyWebServiceProvider.ClientLogin.Login_with_SoftwareType_For_DeviceCompleted -= handler;
                 tcs.TrySetCanceled();
@@ -729,7 +734,6 @@ namespace ArxWebMobileAndroid.Managers
 
         /// <summary>
         /// Asks the security service whether the document can be written for the given state type.
-        /// The last string argument is passed to the server as written.
         /// </summary>
         public static async Task<ArxWsSecurity.ArxGenericException> DocumentCanWriteTask(int docNumber, ArxWsSecurity.Dm_StatoSecurity_Tipo tipo)
         {
@@ -750,7 +754,7 @@ namespace ArxWebMobileAndroid.Managers
             // CancellAllPendingOperations, and its return value does not count them.
             ArxManager.ArxProxyWebServiceProvider.ClientSecurity.Dm_Profile_Can_Write_AdvancedCompleted += handler;
             try
-            {   ArxManager.ArxProxyWebServiceProvider.ClientSecurity.Dm_Profile_Can_Write_AdvancedAsync(ArxConfigurazione.SessionId,docNumber,tipo,"DocumentCanWriteTask");  }
+            {   ArxManager.ArxProxyWebServiceProvider.ClientSecurity.Dm_Profile_Can_Write_AdvancedAsync(ArxConfigurazione.SessionId,docNumber,tipo,tcs);  }
             catch
             {   ArxManager.ArxProxyWebServiceProvider.ClientSecurity.Dm_Profile_Can_Write_AdvancedCompleted -= handler;
                 tcs.TrySetCanceled();
@@ -781,7 +785,7 @@ namespace ArxWebMobileAndroid.Managers
             ArxManager.ArxProxyWebServiceProvider.ClientSecurity.Dm_ProcessDoc_GetDocument_CanEditCompleted += handler;
 
             try
-            {   ArxManager.ArxProxyWebServiceProvider.ClientSecurity.Dm_ProcessDoc_GetDocument_CanEditAsync(ArxConfigurazione.SessionId, processDocId, taskWorkId, "WorkFlowDocumentCanWriteTask");  }
+            {   ArxManager.ArxProxyWebServiceProvider.ClientSecurity.Dm_ProcessDoc_GetDocument_CanEditAsync(ArxConfigurazione.SessionId, processDocId, taskWorkId, tcs);  }
             catch
             {   ArxManager.ArxProxyWebServiceProvider.ClientSecurity.Dm_ProcessDoc_GetDocument_CanEditCompleted -= handler;
                 tcs.TrySetCanceled();
@@ -810,7 +814,7 @@ namespace ArxWebMobileAndroid.Managers
 
             ArxManager.ArxProxyWebServiceProvider.ClientSecurity.Dm_AllegatiDoc_Check_PermissionCompleted += handler;
             try
-            {   ArxManager.ArxProxyWebServiceProvider.ClientSecurity.Dm_AllegatiDoc_Check_PermissionAsync(ArxConfigurazione.SessionId, attachmentId, "AttachmentCanWriteTask"); }
+            {   ArxManager.ArxProxyWebServiceProvider.ClientSecurity.Dm_AllegatiDoc_Check_PermissionAsync(ArxConfigurazione.SessionId, attachmentId, tcs); }
             catch
             {   ArxManager.ArxProxyWebServiceProvider.ClientSecurity.Dm_AllegatiDoc_Check_PermissionCompleted -= handler;
                 tcs.TrySetCanceled();
@@ -842,7 +846,7 @@ namespace ArxWebMobileAndroid.Managers
             ArxManager.ArxProxyWebServiceProvider.ClientWorkflow.Dm_AllegatiWork_GetData_By_IdCompleted += handler;
             
             try
-            {   ArxManager.ArxProxyWebServiceProvider.ClientWorkflow.Dm_AllegatiWork_GetData_By_IdAsync(ArxConfigurazione.SessionId, attachmentId, "WorkflowAttachmentCanWriteTask");   }
+            {   ArxManager.ArxProxyWebServiceProvider.ClientWorkflow.Dm_AllegatiWork_GetData_By_IdAsync(ArxConfigurazione.SessionId, attachmentId, tcs);   }
             catch
             {   ArxManager.ArxProxyWebServiceProvider.ClientWorkflow.Dm_AllegatiWork_GetData_By_IdCompleted -= handler;
                 tcs.TrySetCanceled();
@@ -876,7 +880,7 @@ namespace ArxWebMobileAndroid.Managers
             ArxManager.ArxProxyWebServiceProvider.ClientLogin.LogOutCompleted += handler;
 
             try
-            {   ArxManager.ArxProxyWebServiceProvider.ClientLogin.LogOutAsync(ArxConfigurazione.SessionId); }
+            {   ArxManager.ArxProxyWebServiceProvider.ClientLogin.LogOutAsync(ArxConfigurazione.SessionId, tcs); }
             catch
             {   ArxManager.ArxProxyWebServiceProvider.ClientLogin.LogOutCompleted -= handler;
                 tcs.TrySetCanceled();
@@ -907,7 +911,7 @@ namespace ArxWebMobileAndroid.Managers
             ArxManager.ArxProxyWebServiceProvider.ClientDati.Dm_Pn_Devices_RegisterCompleted += handler;
             
             try
-            {   ArxManager.ArxProxyWebServiceProvider.ClientDati.Dm_Pn_Devices_RegisterAsync(ArxConfigurazione.SessionId, ArxWsDati.Dm_Pn_Device_Kind.ANDROID, newToken, oldToken); }
+            {   ArxManager.ArxProxyWebServiceProvider.ClientDati.Dm_Pn_Devices_RegisterAsync(ArxConfigurazione.SessionId, ArxWsDati.Dm_Pn_Device_Kind.ANDROID, newToken, oldToken, tcs); }
             catch (Exception exc)
             {   ArxManager.ArxProxyWebServiceProvider.ClientDati.Dm_Pn_Devices_RegisterCompleted -= handler;
                 tcs.TrySetCanceled();
@@ -970,7 +974,7 @@ namespace ArxWebMobileAndroid.Managers
             ArxManager.ArxProxyWebServiceProvider.ClientDati.Dm_Profile_GetData_By_DocNumberCompleted += handler;
             ArxWsDati.Dm_Profile_GetData_By_DocNumberCompletedEventArgs completed;
             try
-            {   ArxManager.ArxProxyWebServiceProvider.ClientDati.Dm_Profile_GetData_By_DocNumberAsync(ArxConfigurazione.SessionId, docNumber, "ProfileByDocNumber");
+            {   ArxManager.ArxProxyWebServiceProvider.ClientDati.Dm_Profile_GetData_By_DocNumberAsync(ArxConfigurazione.SessionId, docNumber, tcs);
                 completed = await tcs.Task;   }
             catch
             {   ArxManager.ArxProxyWebServiceProvider.ClientDati.Dm_Profile_GetData_By_DocNumberCompleted -= handler;
@@ -982,8 +986,7 @@ namespace ArxWebMobileAndroid.Managers
         }
 
         /// <summary>
-        /// Reads a profile attachment's data by id. The trailing string argument is the same
-        /// literal used by ProfileByDocNumber and is sent to the server as written.
+        /// Reads a profile attachment's data by id.
         /// </summary>
         public static async Task<ArxWsDati.Dm_AllegatiDoc> AttachmentById(int id)
         {
@@ -1003,7 +1006,7 @@ namespace ArxWebMobileAndroid.Managers
             
             ArxWsDati.Dm_AllegatiDoc_GetData_By_IdCompletedEventArgs completed;
             try
-            {   ArxManager.ArxProxyWebServiceProvider.ClientDati.Dm_AllegatiDoc_GetData_By_IdAsync(ArxConfigurazione.SessionId, id, "ProfileByDocNumber");
+            {   ArxManager.ArxProxyWebServiceProvider.ClientDati.Dm_AllegatiDoc_GetData_By_IdAsync(ArxConfigurazione.SessionId, id, tcs);
                 completed = await tcs.Task;  }
             catch
             {   ArxManager.ArxProxyWebServiceProvider.ClientDati.Dm_AllegatiDoc_GetData_By_IdCompleted -= handler;
@@ -1016,8 +1019,8 @@ namespace ArxWebMobileAndroid.Managers
 
         /// <summary>
         /// Reads a workflow attachment's data by id. It shares its completion event with
-        /// WorkflowAttachmentCanWriteTask, so if both run at once, one completion reaches every
-        /// subscribed handler.
+        /// WorkflowAttachmentCanWriteTask; if both run at once, each completion reaches every
+        /// subscribed handler and only the call that sent it takes it.
         /// </summary>
         public static async Task<ArxWsWorkflow.Dm_AllegatiWork> WorkFlowAttachmentById(int id)
         {
@@ -1037,7 +1040,7 @@ namespace ArxWebMobileAndroid.Managers
             
             ArxWsWorkflow.Dm_AllegatiWork_GetData_By_IdCompletedEventArgs completed;
             try
-            {   ArxManager.ArxProxyWebServiceProvider.ClientWorkflow.Dm_AllegatiWork_GetData_By_IdAsync(ArxConfigurazione.SessionId, id, "ProfileByDocNumber");
+            {   ArxManager.ArxProxyWebServiceProvider.ClientWorkflow.Dm_AllegatiWork_GetData_By_IdAsync(ArxConfigurazione.SessionId, id, tcs);
                 completed = await tcs.Task;  }
             catch
             {   ArxManager.ArxProxyWebServiceProvider.ClientWorkflow.Dm_AllegatiWork_GetData_By_IdCompleted -= handler;

@@ -125,7 +125,8 @@ namespace ArxWebMobileAndroid.Screens
         {
             RunOnUiThread(() =>
             {
-                if (Progress != null && !IsFinishing)
+                // Dismissed while finishing too, so its window does not outlive the activity.
+                if (Progress != null)
                 {
                     Progress.Hide();
                     Progress.Dismiss();

@@ -1,4 +1,5 @@
 using Android.App;
+using Android.Content;
 using Android.OS;
 using Android.Views;
 using Android.Widget;
@@ -16,10 +17,11 @@ namespace ArxWebMobileAndroid.Screens
             SetContentView(Resource.Layout.OfflineScreen);
 
             var button = FindViewById<Button>(Resource.Id.retryButton);
-            // Retry goes back through HomeScreen, which repeats the network and settings checks.
+            // Retry goes back through HomeScreen, which repeats the network and settings checks;
+            // ClearTop returns to it instead of stacking another one on each retry.
             button.Click += (sender, e) =>
                                 {
-                                    StartActivity(typeof(HomeScreen));
+                                    StartActivity(new Intent(this, typeof(HomeScreen)).AddFlags(ActivityFlags.ClearTop));
 
 
                                 };

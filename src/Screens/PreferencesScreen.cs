@@ -265,6 +265,7 @@ namespace ArxWebMobileAndroid.Screens
             if (networkInfo != null && networkInfo.IsConnected)
             {
                 SocketAddress sockaddr = null;
+                Socket sock = null;
                 int timeoutMs = 10000;
 
                 try
@@ -278,7 +279,7 @@ namespace ArxWebMobileAndroid.Screens
                     sockaddr = new InetSocketAddress(ArxHelper.GetUrlHost(ArxConfigurazione.WebHostAddress),
                                                      ArxHelper.GetUrlPort(ArxConfigurazione.WebHostAddress));
 
-                    Socket sock = new Socket();
+                    sock = new Socket();
                     await sock.ConnectAsync(sockaddr, timeoutMs);
                     if (!sock.IsConnected)
                         return EsitoNetwork.WebHostNonReachable;
@@ -290,6 +291,7 @@ namespace ArxWebMobileAndroid.Screens
                                                      ArxHelper.GetUrlPort(ArxConfigurazione.WebServicesHostAddress));
 
                     esito = EsitoNetwork.WebServicesHostNonReachable;
+                    sock.Close();
                     sock = new Socket();
                     await sock.ConnectAsync(sockaddr, timeoutMs);
                     if (!sock.IsConnected)
@@ -302,6 +304,11 @@ namespace ArxWebMobileAndroid.Screens
                 {
                     ArxLoggerHelper.Error(ex);
                     return esito;
+                }
+                finally
+                {
+                    if (sock != null)
+                        sock.Close();
                 }
 
             }

@@ -7,6 +7,7 @@ using System.Collections.Generic;
 using Java.Util;
 using TextView = Android.Widget.TextView;
 using System.Linq;
+using System.Threading.Tasks;
 
 namespace ArxWebMobileAndroid.Screens
 {
@@ -19,8 +20,10 @@ namespace ArxWebMobileAndroid.Screens
         TextToSpeech textToSpeech;
         Context context;
         Locale lang;
+        TaskCompletionSource<bool> engineBound = new TaskCompletionSource<bool>();
+        int languagePosition = 0;
 
-        protected override void OnCreate(Bundle bundle)
+        protected override async void OnCreate(Bundle bundle)
         {
             base.OnCreate(bundle);
 
@@ -47,6 +50,8 @@ namespace ArxWebMobileAndroid.Screens
 
             List<string> langAvailable = new List<string>();
             langAvailable.Add("Default");
+            // The engine binds asynchronously and answers availability only after OnInit.
+            await engineBound.Task;
             // Only locales the engine supports are listed, by display language; sorting then
             // Distinct removes the duplicates left by several countries sharing one language.
             foreach (Locale loc in Java.Util.Locale.GetAvailableLocales().ToList())
@@ -93,14 +98,27 @@ namespace ArxWebMobileAndroid.Screens
                 txtSpeedVal.Text = val.ToString("F2");
             };
             spinner.ItemSelected += (object sender, AdapterView.ItemSelectedEventArgs e) => {
+                // The spinner also reports its initial selection when laid out; only a change of
+                // language goes on.
+                if ((int)e.Id == languagePosition)
+                    return;
+                languagePosition = (int)e.Id;
                 // The item id indexes langAvailable; "Default" matches no locale, so lang becomes
-                // null.
+                // null and the engine keeps its language.
                 lang = Java.Util.Locale.GetAvailableLocales().FirstOrDefault(t => t.DisplayLanguage == langAvailable[(int)e.Id]);
+                textToSpeech.SetLanguage(lang);
                 Intent intent = new Intent();
                 intent.SetAction("android.speech.tts.engine.CHECK_TTS_DATA");
                 StartActivityForResult(intent, this.NeedLang);
             };
 
+        }
+
+        protected override void OnDestroy()
+        {
+            // Releases the engine's service connection.
+            textToSpeech.Shutdown();
+            base.OnDestroy();
         }
 
         #region IOnInitListener Members
@@ -113,6 +131,7 @@ namespace ArxWebMobileAndroid.Screens
                 textToSpeech.SetLanguage(Java.Util.Locale.Default);
             if (status == OperationResult.Success)
                 textToSpeech.SetLanguage(lang);
+            engineBound.TrySetResult(true);
         }
         #endregion
 

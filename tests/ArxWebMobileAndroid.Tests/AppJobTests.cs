@@ -61,6 +61,11 @@ namespace ArxWebMobileAndroid.Tests
                 BackFails(unreachable);
 
                 phone.Device.Pref("ArxWebHost", phone.Portal);
+                string unreachableWs = $"http://127.0.0.1:{Phone.ClosedPort()}/ws";
+                phone.Device.Pref("ArxWebServicesHost", unreachableWs);
+                BackFails(unreachableWs);
+
+                phone.Device.Pref("ArxWebServicesHost", phone.Ws);
                 phone.Device.Pref("ArxPassword", "sbagliata");
                 BackFails("password");
             }
@@ -138,6 +143,9 @@ namespace ArxWebMobileAndroid.Tests
                 phone.Device.Tap("retryButton");
                 Assert.Equal("OfflineScreen", Screen(phone));
                 Assert.NotSame(offline, phone.Device.CurrentActivity);
+                string stack = phone.Device.Screen().Split('\n')[0];
+                phone.Device.Tap("retryButton");
+                Assert.Equal(stack, phone.Device.Screen().Split('\n')[0]);
 
                 phone.Device.Network(true);
                 phone.Device.Tap("retryButton");
@@ -192,6 +200,7 @@ namespace ArxWebMobileAndroid.Tests
             using (var phone = new Phone())
             {
                 phone.Device.StartActivity("TextToSpeechScreen");
+                Assert.Null(phone.Device.OtherApp);
                 Assert.Matches(@"\d+ Default\b", phone.Device.Screen());
                 Assert.True(phone.Device.CurrentActivity.FindViewById<Android.Widget.Spinner>(Resource.Id.Spinner).Adapter.Count > 1);
 
@@ -212,6 +221,12 @@ namespace ArxWebMobileAndroid.Tests
                 Assert.Equal("android.speech.tts.engine.CHECK_TTS_DATA", phone.Device.OtherApp.Action);
                 phone.Device.Back();
                 Assert.Equal("android.speech.tts.engine.INSTALL_TTS_DATA", phone.Device.OtherApp.Action);
+
+                phone.Device.Back();
+                phone.Device.Tap("ButtonSpeak");
+                Assert.NotEqual(spoken[1], phone.Device.Spoken.Last().Split('|')[1]);
+                phone.Device.Back();
+                Assert.Equal(0, phone.Device.TtsEngines);
             }
         }
     }

@@ -34,6 +34,9 @@ namespace ArxWebMobileAndroid.Tests
             Assert.Equal("1,2", p["id"]);
             Assert.Equal("", p["redirectUrl"]);
             Assert.Equal("/portal/Home", p["next"]);
+
+            p = ArxCommandHelper.ParseArxCommandParameters(new Uri("http://h/portal/ARX_COMMAND?command=DOWNLOAD_REPORT&forceUpload&id=1"));
+            Assert.Equal(new[] { "command", "id" }, p.Keys);
         }
 
         [Fact]

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Threading.Tasks;
@@ -40,7 +41,8 @@ namespace ArxWebMobileAndroid.Tests
 
                 var e = Assert.ThrowsAny<Exception>(() => Run(() => ArxManager.DownloadDocumentByDocNumber(1)));
                 Assert.Contains("Sessione non valida o scaduta.", e.Message);
-                Assert.Empty(ArxManager.CancellationTokenSources);
+                // The caller resumes inside the completion, before it unlists the source.
+                Assert.True(Phone.Eventually(() => ArxManager.CancellationTokenSources.Count == 0));
             }
         }
 
@@ -55,6 +57,20 @@ namespace ArxWebMobileAndroid.Tests
 
                 Assert.True(Run(ArxManager.CheckLogin));
                 Assert.Equal(session, ArxConfigurazione.SessionId);
+            }
+        }
+
+        [Fact]
+        public void ConcurrentCallsOfOneOperationEachGetTheirOwnReply()
+        {
+            using (Start())
+            {
+                Assert.True(Run(ArxManager.CheckLogin));
+
+                // Started one after the other on one thread, as the app's UI thread does.
+                var both = Task.Run(() => Task.WhenAll(ArxManager.AttachmentById(100), ArxManager.AttachmentById(101)));
+                Assert.True(both.Wait(10000));
+                Assert.Equal(new[] { "allegato-completo.txt", "allegato-lettura.txt" }, both.Result.Select(a => a.NOMEORIGINALE));
             }
         }
 
@@ -75,9 +91,9 @@ namespace ArxWebMobileAndroid.Tests
                     Assert.True(ArxManager.CancellAllPendingOperations());
                 }
 
-                // Freed, the server answers the call; its completion only unlists the source.
+                // Freed, the server answers the call; its completion unlists the source and ends the call as cancelled.
                 Assert.True(Phone.Eventually(() => ArxManager.CancellationTokenSources.Count == 0));
-                Assert.False(Phone.Eventually(() => call.IsCompleted, seconds: 1));
+                Assert.True(Phone.Eventually(() => call.IsCanceled));
                 var handlers = typeof(ARX_Login).GetField("IsActiveCompleted", BindingFlags.NonPublic | BindingFlags.Instance);
                 Assert.Null(handlers.GetValue(ArxManager.ArxProxyWebServiceProvider.ClientLogin));
             }

@@ -45,7 +45,7 @@ namespace DeviceModel
         readonly Dictionary<string, string[]> httpAuth = new Dictionary<string, string[]>();
         OtherApp otherApp;
         Application application;
-        int wakeLocks;
+        int wakeLocks, ttsEngines;
         int toastsShown, spokenShown, crashesShown;
 
         internal readonly string Folder;
@@ -388,6 +388,8 @@ namespace DeviceModel
 
         internal void WakeLockChanged(int delta) => Interlocked.Add(ref wakeLocks, delta);
 
+        internal void TtsEngineChanged(int delta) => Interlocked.Add(ref ttsEngines, delta);
+
         internal void Notify(int id, Notification n)
         {
             lock (sync)
@@ -634,6 +636,9 @@ namespace DeviceModel
         public string FileInput => Get(() => FrontWebViewOrNull?.FileInput);
 
         public int WakeLocksHeld => Volatile.Read(ref wakeLocks);
+
+        /// <summary>Text-to-speech engines created and not shut down.</summary>
+        public int TtsEngines => Volatile.Read(ref ttsEngines);
 
         public IList<string> Log { get { lock (sync) return log.ToList(); } }
 

@@ -1,4 +1,4 @@
-// Stand-in for Java.Net.Socket / SocketAddress / InetSocketAddress: a real TCP connect with a timeout.
+// Stand-in for Java.Net.Socket / SocketAddress / InetSocketAddress: a real TCP connect with a timeout, held until Close.
 using System;
 using System.Threading.Tasks;
 
@@ -23,6 +23,8 @@ namespace Java.Net
 
     public class Socket : Java.Lang.Object
     {
+        readonly System.Net.Sockets.TcpClient client = new System.Net.Sockets.TcpClient();
+
         public bool IsConnected { get; private set; }
 
         /// <summary>Connects, or throws when the network is off, the connection is refused or the timeout passes.</summary>
@@ -32,14 +34,17 @@ namespace Java.Net
             if (!DeviceModel.Device.Require().NetworkOn)
                 throw new System.Net.Sockets.SocketException((int)System.Net.Sockets.SocketError.NetworkUnreachable);
 
-            using (var client = new System.Net.Sockets.TcpClient())
-            {
-                Task connect = client.ConnectAsync(address.HostName, address.Port);
-                if (await Task.WhenAny(connect, Task.Delay(timeout)).ConfigureAwait(false) != connect)
-                    throw new TimeoutException("connect timed out: " + address.HostName + ":" + address.Port);
-                await connect.ConfigureAwait(false);
-                IsConnected = true;
-            }
+            Task connect = client.ConnectAsync(address.HostName, address.Port);
+            if (await Task.WhenAny(connect, Task.Delay(timeout)).ConfigureAwait(false) != connect)
+                throw new TimeoutException("connect timed out: " + address.HostName + ":" + address.Port);
+            await connect.ConfigureAwait(false);
+            IsConnected = true;
+        }
+
+        public void Close()
+        {
+            client.Close();
+            IsConnected = false;
         }
     }
 }

@@ -1,5 +1,6 @@
-// Stand-in for Android.Speech.Tts.TextToSpeech: the engine is ready at once (OnInit(Success) posted to the
-// UI thread), knows the languages of this machine's cultures, and records what it speaks.
+// Stand-in for Android.Speech.Tts.TextToSpeech: the engine binds at once (OnInit(Success) posted to the
+// UI thread; until then it supports no language), knows the languages of this machine's cultures, records
+// what it speaks, and is counted by the device until shut down.
 using System.Collections.Generic;
 using System.Globalization;
 using Android.Content;
@@ -36,15 +37,29 @@ namespace Android.Speech.Tts
         Locale language = Locale.Default;
         float pitch = 1f;
         float rate = 1f;
+        bool bound, shutDown;
 
         public TextToSpeech(Context context, IOnInitListener listener, string engine)
         {
-            DeviceModel.Device.Require().Post(() => listener.OnInit(OperationResult.Success));
+            DeviceModel.Device.Require().TtsEngineChanged(1);
+            DeviceModel.Device.Require().Post(() =>
+            {
+                bound = true;
+                listener.OnInit(OperationResult.Success);
+            });
+        }
+
+        public void Shutdown()
+        {
+            if (!shutDown)
+                DeviceModel.Device.Require().TtsEngineChanged(-1);
+            shutDown = true;
+            bound = false;
         }
 
         public LanguageAvailableResult IsLanguageAvailable(Locale loc)
         {
-            if (loc == null)
+            if (loc == null || !bound)
                 return LanguageAvailableResult.NotSupported;
             try
             {

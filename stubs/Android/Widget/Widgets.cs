@@ -77,9 +77,21 @@ namespace Android.Widget
 
     public class Spinner : AdapterView
     {
+        ArrayAdapter adapter;
+
         public Spinner(Context context) : base(context) { }
 
-        public ArrayAdapter Adapter { get; set; }
+        /// <summary>An adapter with items has its first item selected, and reported, once the screen is laid out.</summary>
+        public ArrayAdapter Adapter
+        {
+            get => adapter;
+            set
+            {
+                adapter = value;
+                if (value != null && value.Count > 0)
+                    DeviceModel.Device.Require().Post(() => RaiseItemSelected(0));
+            }
+        }
     }
 
     public class SeekBar : View
