@@ -651,7 +651,7 @@ namespace ArxWebMobileAndroid.Managers
         {
             if (ArxConfigurazione.TimeoutSecondi == 0)
             {
-                return 3600000;
+                return Constants.TimeoutIndefinitoSecondi * 1000;
             }
             return ArxConfigurazione.TimeoutSecondi * 1000;
         }
