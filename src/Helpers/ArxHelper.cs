@@ -169,8 +169,7 @@ namespace ArxWebMobileAndroid.Helpers
             {
                 // The Arxivar folder sits at the root of external storage, and documents go to its
                 // Download subfolder.
-                string documentsPath = Path.Combine(Android.OS.Environment.ExternalStorageDirectory.AbsolutePath, "Arxivar");
-                return documentsPath;
+                return Path.Combine(Android.OS.Environment.ExternalStorageDirectory.AbsolutePath, "Arxivar");
             }
         }
 
@@ -200,10 +199,7 @@ namespace ArxWebMobileAndroid.Helpers
 
         public static string GetAppVersion(Android.Content.Context context)
         {
-            var appVersion = "Versione app: " + context.PackageManager.GetPackageInfo(context.PackageName, 0).VersionName;
-
-            return appVersion;
-            
+            return "Versione app: " + context.PackageManager.GetPackageInfo(context.PackageName, 0).VersionName;
         }
     }
 }

@@ -15,13 +15,11 @@ namespace ArxWebMobileAndroid.Helpers
             {
                 // Each value is escaped for a single-quoted JavaScript literal, and null settings
                 // become ''. MobileKind.Android is written as its enum name.
-                string function = string.Format("injectParameters('{0}','{1}','{2}','{3}')",
+                return string.Format("injectParameters('{0}','{1}','{2}','{3}')",
                             EscapeJsString(ArxConfigurazione.UserName ?? String.Empty),
                             EscapeJsString(ArxConfigurazione.UserPassword ?? String.Empty),
                             MobileKind.Android,
                             EscapeJsString(ArxConfigurazione.Md5DeviceId ?? String.Empty));
-
-                return function;
             }
         }
 

@@ -195,15 +195,13 @@ namespace ArxWebMobileAndroid.Helpers
             // Every reporting failure is swallowed, so this method never throws.
             try
             {
-                Exception exception = e;
-
                 Dictionary<string, string> moreData = new Dictionary<string, string>();
 
                 moreData.Add("AWM url", ArxConfigurazione.WebHostAddress);
                 moreData.Add("AWS url", ArxConfigurazione.WebServicesHostAddress);
                 moreData.Add("UserName", ArxConfigurazione.UserName);
 
-                Xamarin.Insights.Report(exception, moreData, Xamarin.Insights.Severity.Warning);
+                Xamarin.Insights.Report(e, moreData, Xamarin.Insights.Severity.Warning);
             }
             catch (Exception)
             {

@@ -339,7 +339,7 @@ namespace ArxWebMobileAndroid.Managers
         private static ArxWsDocumenti.Arx_File PrepareArxFile(string path, string nomeFileOriginale)
         {
             string extension = System.IO.Path.GetExtension(path);
-            ArxWsDocumenti.Arx_File arxFileToStore = new ArxWsDocumenti.Arx_File()
+            return new ArxWsDocumenti.Arx_File()
             {
                 CreationDate = System.DateTime.Now,
                 Estensione = extension,
@@ -347,7 +347,6 @@ namespace ArxWebMobileAndroid.Managers
                 Hash_MD5 = "",
                 File = System.IO.File.ReadAllBytes(path)
             };
-            return arxFileToStore;
         }
 
         /// <summary>
@@ -675,8 +674,7 @@ namespace ArxWebMobileAndroid.Managers
 
                 // A null LoginModel from the server would throw at the property access below and
                 // take the logging path.
-                ArxWsLogin.LoginModel loginResult = null;
-                loginResult = await ArxManager.LoginTask();
+                ArxWsLogin.LoginModel loginResult = await ArxManager.LoginTask();
 
                 // Any error type other than None becomes an ArxMobileException carrying the
                 // server's error text, and the session id is left unchanged.

@@ -816,7 +816,7 @@ namespace ArxWebMobileAndroid.Screens
 
             try
             {
-                string downloadUrl = Convert.ToString(parameters["downloadUrl"]);
+                string downloadUrl = parameters["downloadUrl"];
 
                 // A report keeps no download context (the link already reset it and its path is not
                 // kept), so no upload is offered for it and the file stays for the viewer.

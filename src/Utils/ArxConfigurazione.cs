@@ -69,8 +69,7 @@ namespace ArxWebMobileAndroid.Utils {
             get 
             {
                 // Read from the system settings on each access rather than cached.
-                var deviceId = Android.Provider.Settings.Secure.GetString(Android.App.Application.Context.ContentResolver, Android.Provider.Settings.Secure.AndroidId);
-                return deviceId;
+                return Android.Provider.Settings.Secure.GetString(Android.App.Application.Context.ContentResolver, Android.Provider.Settings.Secure.AndroidId);
             }
         }
 
